@@ -1,0 +1,60 @@
+using System;
+
+namespace VolumeCalc.Trigno {
+    [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
+    public partial class Exponential : global::Xamarin.Forms.ContentPage {
+        public Exponential() {
+            this.InitializeComponent();
+        }
+
+        private void btnCalc_Clicked(object sender, System.EventArgs e) {
+            try {
+                // A null Text makes Trim throw, which the outer catch reports as a general error.
+                string txtR = txtRadius.Text.Trim();
+                string _txtXY = txtValy.Text.Trim();
+                if ((string.IsNullOrEmpty(txtR) == true)) {
+                    this.overlayMessage.ShowMessage("Enter value.", false, true);
+                    return;
+                }
+                double dtR;
+                try {
+                    dtR = Convert.ToDouble(txtR);
+                }
+                catch {
+                    this.overlayMessage.ShowMessage("Enter valid value.", false, true);
+                    return;
+                }
+                // The square and cube are written before y is parsed, so an invalid y still leaves
+                // them updated. Example: x = 2.5 shows 6.25 and 15.625.
+                this.lblx1.Text = ((dtR * dtR)).ToString("0.####");
+                this.lblx2.Text = ((dtR * dtR * dtR)).ToString("0.####");
+                // An empty y only clears the x^y result.
+                if ((string.IsNullOrEmpty(_txtXY) == true)) {
+                    this.lblx3.Text = "";
+                    return;
+                }
+                double dtV = 0;
+                try {
+                    dtV = Convert.ToDouble(_txtXY);
+                }
+                catch {
+                    this.overlayMessage.ShowMessage("Enter valid Y value.", false, true);
+                    return;
+                }
+                // Math.Pow returns NaN for a negative x with a fractional y, for example (-8)^0.5.
+                dtV = Math.Pow(dtR, dtV);
+                this.lblx3.Text = dtV.ToString("0.####");
+            }
+            catch {
+                this.overlayMessage.ShowMessage("Error! please try again.", false, true);
+            }
+        }
+
+        private void txtRadius_TextChanged(object sender, global::Xamarin.Forms.TextChangedEventArgs e) {
+            if ((string.IsNullOrEmpty(this.txtRadius.Text) == true)) {
+                this.lblx1.Text = "";
+                return;
+            }
+        }
+    }
+}

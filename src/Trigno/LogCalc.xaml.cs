@@ -1,0 +1,74 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace VolumeCalc.Trigno
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class LogCalc : ContentPage
+    {
+        public LogCalc()
+        {
+            InitializeComponent();
+        }
+
+        #region Events
+
+        void btnCalc_Clicked(object sender, EventArgs e)
+        {
+            try
+            {
+                string strVal = txtRadius.Text.Trim();
+                string strBaseVal = txtHeight.Text.Trim();
+
+                if (string.IsNullOrEmpty(strVal))
+                {
+                    overlayMessage.ShowMessage("Enter value.", false, true);
+                    return;
+                }
+                else if (string.IsNullOrEmpty(strBaseVal))
+                {
+                    overlayMessage.ShowMessage("Enter base value.", false, true);
+                    return;
+                }
+
+                double x;
+                try
+                {
+                    x = double.Parse(strVal);
+                }
+                catch
+                {
+                    overlayMessage.ShowMessage("Enter valid value.", false, true);
+                    return;
+                }
+
+                int b;
+                try
+                {
+                    // Only whole numbers parse here, so a base such as 2.5 is rejected.
+                    b=int.Parse(strBaseVal);
+                }
+                catch
+                {
+                    overlayMessage.ShowMessage("Enter valid base (1 - 10 ).", false, true);
+                    return;
+                }
+
+
+                // Bad inputs give NaN or infinity instead of throwing, so they reach the label and
+                // not the outer catch. For example, Math.Log(1000, 10) gives 3.
+                double dArea = Math.Log(x,b);
+                // Shows up to seven decimals and drops trailing zeros, so 3 prints as "3".
+                lblResult.Text = dArea.ToString("0.#######");
+
+            }
+            catch
+            {
+                overlayMessage.ShowMessage("Error! please try again.", false, true);
+            }
+        }
+
+        #endregion
+    }
+}
