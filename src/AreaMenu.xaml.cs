@@ -55,7 +55,7 @@ namespace VolumeCalc
 
         async void CardCtlRect_ClickEvent(object sender, EventArgs e)
         {
-            await Navigation.PushAsync(new Rectangle() { Title = "Rectangle", BackgroundColor = Color.White });
+            await Navigation.PushAsync(new VolumeCalc.Area.Rectangle() { Title = "Rectangle", BackgroundColor = Color.White });
                
         }
 

@@ -1,17 +1,9 @@
 using System;
 using System.Reflection;
 
-using Android.Content;
-using Android.OS;
-using Android.Util;
-using Android.Views;
-using Android.Widget;
-using Java.Interop;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
-using Xamarin.Forms.Platform.Android;
-using Xamarin.Forms.Platform.Android.AppCompat;
 
 
 namespace VolumeCalc {
@@ -212,7 +204,7 @@ namespace VolumeCalc {
 			// All containers and cards share one name scope with the page, so FindByName on the
 			// page can reach "flexLayout" and "overlayProgress" even though they sit deep in the
 			// tree.
-			var __nameScope = new global::Xamarin.Forms.Internals.NameScope ();
+			global::Xamarin.Forms.Internals.INameScope __nameScope = new global::Xamarin.Forms.Internals.NameScope ();
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (this, __nameScope);
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (__layout, __nameScope);
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (absoluteLayout1, __nameScope);
