@@ -100,7 +100,7 @@ namespace VolumeCalc {
 
 		async void CardCtlConeTruncated_ClickEvent (object sender, System.EventArgs e)
 		{
-			await Navigation.PushAsync (new AppPages.ConeTruncated () { Title = "Cone", BackgroundColor = Color.White });
+			await Navigation.PushAsync (new AppPages.ConeTruncated () { Title = "Truncated cone", BackgroundColor = Color.White });
 		}
 
 		async void CardCtlCubeExact_ClickEvent (object sender, System.EventArgs e)

@@ -81,6 +81,11 @@ namespace VolumeCalc.AppPages
                 // Heron base B = √(s(s−a)(s−b)(s−c)), s = (a+b+c)/2; V = Bh, A = 2B + (a+b+c)h. For 3, 4, 5, 10: V = 60, A = 132.
                 var s = (a + b + c) / 2.00;
                 var baseArea = Math.Sqrt(s * (s - a) * (s - b) * (s - c));
+                if (double.IsNaN(baseArea))
+                {
+                    overlayMessage.ShowMessage("Enter valid sides.", false, true);
+                    return;
+                }
                 var volume = baseArea * h;
                 var area = 2 * baseArea + (a + b + c) * h;
 

@@ -49,11 +49,11 @@ namespace VolumeCalc.Area {
 
                 double result = 0;
                 if (btnDegree.IsToggled) {
-                    // Degrees: area = θ/360 · πR². R=2, θ=90 gives 90·π·4/360 ≈ 3.142.
-                    result = valtheeta * Math.PI * valr * valr / 360;
+                    // Degrees: sector θ/360 · πR² less the triangle R²·sin θ/2. R=2, θ=90 gives π − 2 ≈ 1.142.
+                    result = valtheeta * Math.PI * valr * valr / 360 - valr * valr * Math.Sin(valtheeta * Math.PI / 180) / 2;
                 } else {
-                    // Radians: area = θ·R²/2. R=2, θ=1.571 gives 3.142, matching 90 degrees.
-                    result = valtheeta * valr * valr / 2;
+                    // Radians: area = R²(θ − sin θ)/2. R=2, θ=1.571 gives 1.142, matching 90 degrees.
+                    result = valtheeta * valr * valr / 2 - valr * valr * Math.Sin(valtheeta) / 2;
                 }
 
                 // Up to three decimals with trailing zeros dropped, so 3.14159 shows "3.142" and 5

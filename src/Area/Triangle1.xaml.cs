@@ -74,6 +74,12 @@ namespace VolumeCalc.Area
                 // √(6·3·2·1) = 6.
                 double s = (x + y + z) / 2;
                 double area = Math.Sqrt(s * (s - x) * (s - y) * (s - z));
+                // Sides that cannot form a triangle leave a negative product, and its root is NaN.
+                if (double.IsNaN(area))
+                {
+                    overlayMessage.ShowMessage("Enter valid sides.", false, true);
+                    return;
+                }
                 // "0.###" drops trailing zeros, so 6 shows as "6".
                 lblArea.Text = area.ToString("0.###");
                 lblPrem.Text = (x + y + z).ToString("0.###");

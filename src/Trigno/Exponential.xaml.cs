@@ -53,6 +53,8 @@ namespace VolumeCalc.Trigno {
         private void txtRadius_TextChanged(object sender, global::Xamarin.Forms.TextChangedEventArgs e) {
             if ((string.IsNullOrEmpty(this.txtRadius.Text) == true)) {
                 this.lblx1.Text = "";
+                this.lblx2.Text = "";
+                this.lblx3.Text = "";
                 return;
             }
         }

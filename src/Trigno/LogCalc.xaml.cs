@@ -42,6 +42,11 @@ namespace VolumeCalc.Trigno
                     overlayMessage.ShowMessage("Enter valid value.", false, true);
                     return;
                 }
+                if (x <= 0)
+                {
+                    overlayMessage.ShowMessage("Enter valid value.", false, true);
+                    return;
+                }
 
                 int b;
                 try
@@ -54,10 +59,15 @@ namespace VolumeCalc.Trigno
                     overlayMessage.ShowMessage("Enter valid base (1 - 10 ).", false, true);
                     return;
                 }
+                // Base 1 or lower has no logarithm, so it gets the same message.
+                if (b <= 1)
+                {
+                    overlayMessage.ShowMessage("Enter valid base (1 - 10 ).", false, true);
+                    return;
+                }
 
 
-                // Bad inputs give NaN or infinity instead of throwing, so they reach the label and
-                // not the outer catch. For example, Math.Log(1000, 10) gives 3.
+                // For example, Math.Log(1000, 10) gives 3.
                 double dArea = Math.Log(x,b);
                 // Shows up to seven decimals and drops trailing zeros, so 3 prints as "3".
                 lblResult.Text = dArea.ToString("0.#######");

@@ -41,6 +41,22 @@ namespace VolumeCalc.Tests
         }
 
         [Fact]
+        public void Circle_segment_takes_the_triangle_off_the_sector()
+        {
+            var app = Phone.Start();
+            // No card opens this page yet, so the test pushes it as a card would.
+            app.PushAsync(new Area.CircleSegment());
+            Phone.Type(app, "2", "90");
+            Phone.Tap(app, "Calculate");
+            Assert.Equal("1.142", Phone.Label(app, "lblArea"));
+
+            Phone.Tap(app, "on");
+            Phone.Type(app, "2", "1.5708");
+            Phone.Tap(app, "Calculate");
+            Assert.Equal("1.142", Phone.Label(app, "lblArea"));
+        }
+
+        [Fact]
         public void Square_root_of_a_negative_number_is_not_a_number()
         {
             var app = Phone.Start("Square Root");
