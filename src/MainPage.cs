@@ -181,34 +181,34 @@ namespace VolumeCalc {
 				return;
 			}
 
-			var card = new global::VolumeCalc.Controls.CardCtl ();
 			var cylinderCard = new global::VolumeCalc.Controls.CardCtl ();
-			var cylinderCard1 = new global::VolumeCalc.Controls.CardCtl ();
+			var hollowCylinderCard = new global::VolumeCalc.Controls.CardCtl ();
+			var filledCylinderCard = new global::VolumeCalc.Controls.CardCtl ();
 			var ConeCard = new global::VolumeCalc.Controls.CardCtl ();
 			var ConeTruncatedCard = new global::VolumeCalc.Controls.CardCtl ();
 			var cubeCardExact = new global::VolumeCalc.Controls.CardCtl ();
 			var cubeCard = new global::VolumeCalc.Controls.CardCtl ();
 			var PyramidCard = new global::VolumeCalc.Controls.CardCtl ();
 			var PyramidCardRect = new global::VolumeCalc.Controls.CardCtl ();
-			var PrisCard = new global::VolumeCalc.Controls.CardCtl ();
+			var PrismCard = new global::VolumeCalc.Controls.CardCtl ();
 			var sphereCard = new global::VolumeCalc.Controls.CardCtl ();
 			var SphereCapCard = new global::VolumeCalc.Controls.CardCtl ();
 			var SphereSegCard = new global::VolumeCalc.Controls.CardCtl ();
 			var SphereSliceCard = new global::VolumeCalc.Controls.CardCtl ();
 			var EllipsoidCard = new global::VolumeCalc.Controls.CardCtl();
 			var flexLayout = new global::Xamarin.Forms.FlexLayout ();
-			var __scv = new global::Xamarin.Forms.ScrollView ();
-			var absoluteLayout1 = new global::Xamarin.Forms.ContentView ();
+			var scrollView = new global::Xamarin.Forms.ScrollView ();
+			var contentView = new global::Xamarin.Forms.ContentView ();
 			var overlayProgress = new global::VolumeCalc.Controls.PopupProgressBarCtl ();
-			var __layout = new global::Xamarin.Forms.AbsoluteLayout ();
+			var absoluteLayout = new global::Xamarin.Forms.AbsoluteLayout ();
 			// All containers and cards share one name scope with the page, so FindByName on the
 			// page can reach "flexLayout" and "overlayProgress" even though they sit deep in the
 			// tree.
 			global::Xamarin.Forms.Internals.INameScope __nameScope = new global::Xamarin.Forms.Internals.NameScope ();
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (this, __nameScope);
-			global::Xamarin.Forms.Internals.NameScope.SetNameScope (__layout, __nameScope);
-			global::Xamarin.Forms.Internals.NameScope.SetNameScope (absoluteLayout1, __nameScope);
-			global::Xamarin.Forms.Internals.NameScope.SetNameScope (__scv, __nameScope);
+			global::Xamarin.Forms.Internals.NameScope.SetNameScope (absoluteLayout, __nameScope);
+			global::Xamarin.Forms.Internals.NameScope.SetNameScope (contentView, __nameScope);
+			global::Xamarin.Forms.Internals.NameScope.SetNameScope (scrollView, __nameScope);
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (flexLayout, __nameScope);
 			// Only the two elements backed by fields are registered; a new x:Name needs both a
 			// RegisterName here and a field, or lookups by that name find nothing.
@@ -217,16 +217,16 @@ namespace VolumeCalc {
 			// explicit StyleId is kept.
 			if (flexLayout.StyleId == null)
 				flexLayout.StyleId = "flexLayout";
-			global::Xamarin.Forms.Internals.NameScope.SetNameScope (card, __nameScope);
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (cylinderCard, __nameScope);
-			global::Xamarin.Forms.Internals.NameScope.SetNameScope (cylinderCard1, __nameScope);
+			global::Xamarin.Forms.Internals.NameScope.SetNameScope (hollowCylinderCard, __nameScope);
+			global::Xamarin.Forms.Internals.NameScope.SetNameScope (filledCylinderCard, __nameScope);
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (ConeCard, __nameScope);
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (ConeTruncatedCard, __nameScope);
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (cubeCardExact, __nameScope);
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (cubeCard, __nameScope);
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (PyramidCard, __nameScope);
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (PyramidCardRect, __nameScope);
-			global::Xamarin.Forms.Internals.NameScope.SetNameScope (PrisCard, __nameScope);
+			global::Xamarin.Forms.Internals.NameScope.SetNameScope (PrismCard, __nameScope);
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (sphereCard, __nameScope);
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (SphereCapCard, __nameScope);
 			global::Xamarin.Forms.Internals.NameScope.SetNameScope (SphereSegCard, __nameScope);
@@ -238,15 +238,15 @@ namespace VolumeCalc {
 				overlayProgress.StyleId = "overlayProgress";
 			this.flexLayout = flexLayout;
 			this.overlayProgress = overlayProgress;
-			absoluteLayout1.SetValue (global::Xamarin.Forms.View.HorizontalOptionsProperty, global::Xamarin.Forms.LayoutOptions.FillAndExpand);
-			absoluteLayout1.SetValue (global::Xamarin.Forms.View.VerticalOptionsProperty, global::Xamarin.Forms.LayoutOptions.FillAndExpand);
+			contentView.SetValue (global::Xamarin.Forms.View.HorizontalOptionsProperty, global::Xamarin.Forms.LayoutOptions.FillAndExpand);
+			contentView.SetValue (global::Xamarin.Forms.View.VerticalOptionsProperty, global::Xamarin.Forms.LayoutOptions.FillAndExpand);
 			// Bounds (0,0,1,1) with AbsoluteLayoutFlags.All are proportional, so this view always
 			// covers the whole AbsoluteLayout at any screen size.
-			absoluteLayout1.SetValue (global::Xamarin.Forms.AbsoluteLayout.LayoutBoundsProperty, new global::Xamarin.Forms.Rectangle (0, 0, 1, 1));
-			absoluteLayout1.SetValue (global::Xamarin.Forms.AbsoluteLayout.LayoutFlagsProperty, global::Xamarin.Forms.AbsoluteLayoutFlags.All);
-			__scv.SetValue (global::Xamarin.Forms.View.MarginProperty, new global::Xamarin.Forms.Thickness (5, 5, 5, 5));
-			__scv.SetValue (global::Xamarin.Forms.View.HorizontalOptionsProperty, global::Xamarin.Forms.LayoutOptions.FillAndExpand);
-			__scv.SetValue (global::Xamarin.Forms.View.VerticalOptionsProperty, global::Xamarin.Forms.LayoutOptions.FillAndExpand);
+			contentView.SetValue (global::Xamarin.Forms.AbsoluteLayout.LayoutBoundsProperty, new global::Xamarin.Forms.Rectangle (0, 0, 1, 1));
+			contentView.SetValue (global::Xamarin.Forms.AbsoluteLayout.LayoutFlagsProperty, global::Xamarin.Forms.AbsoluteLayoutFlags.All);
+			scrollView.SetValue (global::Xamarin.Forms.View.MarginProperty, new global::Xamarin.Forms.Thickness (5, 5, 5, 5));
+			scrollView.SetValue (global::Xamarin.Forms.View.HorizontalOptionsProperty, global::Xamarin.Forms.LayoutOptions.FillAndExpand);
+			scrollView.SetValue (global::Xamarin.Forms.View.VerticalOptionsProperty, global::Xamarin.Forms.LayoutOptions.FillAndExpand);
 			// Row plus Wrap turns the cards into a grid. Each card takes 150 + 2 + 2 = 154 wide,
 			// so on a 360-wide screen (340 left after the 5-unit scroll margin and 5-unit padding
 			// on each side) two cards fit per row and SpaceEvenly spreads the leftover 32 units.
@@ -257,27 +257,27 @@ namespace VolumeCalc {
 			flexLayout.SetValue (global::Xamarin.Forms.FlexLayout.JustifyContentProperty, new global::Xamarin.Forms.FlexJustifyTypeConverter ().ConvertFromInvariantString ("SpaceEvenly"));
 			// The order of Children.Add calls is the order the cards appear in the grid, left to
 			// right then row by row.
-			card.SetValue (global::Xamarin.Forms.View.MarginProperty, new global::Xamarin.Forms.Thickness (2, 2, 2, 2));
-			card.Image = "cylinder";
-			card.SetValue (global::Xamarin.Forms.VisualElement.HeightRequestProperty, 100.0);
-			card.SetValue (global::Xamarin.Forms.VisualElement.WidthRequestProperty, 150.0);
-			card.TitleText = "Cylinder";
-			card.ClickEvent += new global::System.EventHandler (CardCtl_ClickEvent);
-			flexLayout.Children.Add (card);
 			cylinderCard.SetValue (global::Xamarin.Forms.View.MarginProperty, new global::Xamarin.Forms.Thickness (2, 2, 2, 2));
-			cylinderCard.Image = "hollowcylinder.png";
+			cylinderCard.Image = "cylinder";
 			cylinderCard.SetValue (global::Xamarin.Forms.VisualElement.HeightRequestProperty, 100.0);
 			cylinderCard.SetValue (global::Xamarin.Forms.VisualElement.WidthRequestProperty, 150.0);
-			cylinderCard.TitleText = "Hollow Cylinder";
-			cylinderCard.ClickEvent += new global::System.EventHandler (CardCylinderHollow_ClickEvent);
+			cylinderCard.TitleText = "Cylinder";
+			cylinderCard.ClickEvent += new global::System.EventHandler (CardCtl_ClickEvent);
 			flexLayout.Children.Add (cylinderCard);
-			cylinderCard1.SetValue (global::Xamarin.Forms.View.MarginProperty, new global::Xamarin.Forms.Thickness (2, 2, 2, 2));
-			cylinderCard1.Image = "cylinder1";
-			cylinderCard1.SetValue (global::Xamarin.Forms.VisualElement.HeightRequestProperty, 100.0);
-			cylinderCard1.SetValue (global::Xamarin.Forms.VisualElement.WidthRequestProperty, 150.0);
-			cylinderCard1.TitleText = "Filled Cylinder";
-			cylinderCard1.ClickEvent += new global::System.EventHandler (CardCtlcylinder1_ClickEvent);
-			flexLayout.Children.Add (cylinderCard1);
+			hollowCylinderCard.SetValue (global::Xamarin.Forms.View.MarginProperty, new global::Xamarin.Forms.Thickness (2, 2, 2, 2));
+			hollowCylinderCard.Image = "hollowcylinder.png";
+			hollowCylinderCard.SetValue (global::Xamarin.Forms.VisualElement.HeightRequestProperty, 100.0);
+			hollowCylinderCard.SetValue (global::Xamarin.Forms.VisualElement.WidthRequestProperty, 150.0);
+			hollowCylinderCard.TitleText = "Hollow Cylinder";
+			hollowCylinderCard.ClickEvent += new global::System.EventHandler (CardCylinderHollow_ClickEvent);
+			flexLayout.Children.Add (hollowCylinderCard);
+			filledCylinderCard.SetValue (global::Xamarin.Forms.View.MarginProperty, new global::Xamarin.Forms.Thickness (2, 2, 2, 2));
+			filledCylinderCard.Image = "cylinder1";
+			filledCylinderCard.SetValue (global::Xamarin.Forms.VisualElement.HeightRequestProperty, 100.0);
+			filledCylinderCard.SetValue (global::Xamarin.Forms.VisualElement.WidthRequestProperty, 150.0);
+			filledCylinderCard.TitleText = "Filled Cylinder";
+			filledCylinderCard.ClickEvent += new global::System.EventHandler (CardCtlcylinder1_ClickEvent);
+			flexLayout.Children.Add (filledCylinderCard);
 			ConeCard.SetValue (global::Xamarin.Forms.View.MarginProperty, new global::Xamarin.Forms.Thickness (2, 2, 2, 2));
 			ConeCard.Image = "cone";
 			ConeCard.SetValue (global::Xamarin.Forms.VisualElement.HeightRequestProperty, 100.0);
@@ -320,13 +320,13 @@ namespace VolumeCalc {
 			PyramidCardRect.TitleText = "Rectangle Pyramid";
 			PyramidCardRect.ClickEvent += new global::System.EventHandler (CardCtlPyramidRect_ClickEvent);
 			flexLayout.Children.Add (PyramidCardRect);
-			PrisCard.SetValue (global::Xamarin.Forms.View.MarginProperty, new global::Xamarin.Forms.Thickness (2, 2, 2, 2));
-			PrisCard.Image = "prism";
-			PrisCard.SetValue (global::Xamarin.Forms.VisualElement.HeightRequestProperty, 100.0);
-			PrisCard.SetValue (global::Xamarin.Forms.VisualElement.WidthRequestProperty, 150.0);
-			PrisCard.TitleText = "Prism";
-			PrisCard.ClickEvent += new global::System.EventHandler (CardCtlPrism_ClickEvent);
-			flexLayout.Children.Add (PrisCard);
+			PrismCard.SetValue (global::Xamarin.Forms.View.MarginProperty, new global::Xamarin.Forms.Thickness (2, 2, 2, 2));
+			PrismCard.Image = "prism";
+			PrismCard.SetValue (global::Xamarin.Forms.VisualElement.HeightRequestProperty, 100.0);
+			PrismCard.SetValue (global::Xamarin.Forms.VisualElement.WidthRequestProperty, 150.0);
+			PrismCard.TitleText = "Prism";
+			PrismCard.ClickEvent += new global::System.EventHandler (CardCtlPrism_ClickEvent);
+			flexLayout.Children.Add (PrismCard);
 			sphereCard.SetValue (global::Xamarin.Forms.View.MarginProperty, new global::Xamarin.Forms.Thickness (2, 2, 2, 2));
 			sphereCard.Image = "sphere";
 			sphereCard.SetValue (global::Xamarin.Forms.VisualElement.HeightRequestProperty, 100.0);
@@ -363,14 +363,14 @@ namespace VolumeCalc {
 			EllipsoidCard.TitleText = "Ellipsoid";
 			EllipsoidCard.ClickEvent += new global::System.EventHandler (CardCtlEllipsoid_ClickEvent);
 			flexLayout.Children.Add (EllipsoidCard);
-			__scv.Content = flexLayout;
-			absoluteLayout1.SetValue (global::Xamarin.Forms.ContentView.ContentProperty, __scv);
+			scrollView.Content = flexLayout;
+			contentView.SetValue (global::Xamarin.Forms.ContentView.ContentProperty, scrollView);
 			// The overlay is added after the content, so it is drawn above the card grid; its own
 			// bounds are not set here.
-			__layout.Children.Add (absoluteLayout1);
-			__layout.Children.Add (overlayProgress);
+			absoluteLayout.Children.Add (contentView);
+			absoluteLayout.Children.Add (overlayProgress);
 			// The page content is replaced only once the whole tree is built.
-			this.SetValue (global::Xamarin.Forms.ContentPage.ContentProperty, __layout);
+			this.SetValue (global::Xamarin.Forms.ContentPage.ContentProperty, absoluteLayout);
 		}
 
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute ("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
