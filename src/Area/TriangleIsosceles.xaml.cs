@@ -19,8 +19,8 @@ namespace VolumeCalc.Area
         {
             try
             {
-                var a = txtBase.Text.Trim();
-                var b = txtHeight.Text.Trim();
+                var a = txtA.Text.Trim();
+                var b = txtB.Text.Trim();
 
 
                 if (string.IsNullOrEmpty(a))

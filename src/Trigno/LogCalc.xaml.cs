@@ -18,8 +18,8 @@ namespace VolumeCalc.Trigno
         {
             try
             {
-                string strVal = txtRadius.Text.Trim();
-                string strBaseVal = txtHeight.Text.Trim();
+                string strVal = txtValue.Text.Trim();
+                string strBaseVal = txtBase.Text.Trim();
 
                 if (string.IsNullOrEmpty(strVal))
                 {
@@ -68,9 +68,9 @@ namespace VolumeCalc.Trigno
 
 
                 // For example, Math.Log(1000, 10) gives 3.
-                double dArea = Math.Log(x,b);
+                double result = Math.Log(x,b);
                 // Shows up to seven decimals and drops trailing zeros, so 3 prints as "3".
-                lblResult.Text = dArea.ToString("0.#######");
+                lblResult.Text = result.ToString("0.#######");
 
             }
             catch

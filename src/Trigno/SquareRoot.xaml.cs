@@ -31,7 +31,7 @@ namespace VolumeCalc.Trigno
         {
             try
             {
-                string inputValue = txtRadius.Text.Trim();
+                string inputValue = txtValue.Text.Trim();
                 if (string.IsNullOrEmpty(inputValue))
                 {
                     overlayMessage.ShowMessage("Enter value.", false, true); return;
