@@ -15,31 +15,31 @@ namespace VolumeCalc.Area {
         {
             try
             {
-                string r = txtA.Text.Trim();
-                if (string.IsNullOrEmpty(r))
+                string sr = txtA.Text.Trim();
+                if (string.IsNullOrEmpty(sr))
                 {
                     overlayMessage.ShowMessage("Enter radius (r).", false, true);
                     return;
                 }
-                double c;
+                double r;
                 try
                 {
                     // Parsing follows the device culture's decimal separator; any failure shows
                     // the retry message.
-                    c = Double.Parse(r);
+                    r = Double.Parse(sr);
                 }
                 catch
                 {
                     overlayMessage.ShowMessage("Enter valid radius(r).", false, true);
                     return;
                 }
-                double area = 3.141592653589793 * c * c;
+                double area = Math.PI * r * r;
                 // "0.###" rounds to three decimals and drops trailing zeros: r = 2 gives area
                 // "12.566", diameter "4".
                 lblArea.Text = area.ToString("0.###");
-                lbldia.Text = (2 * c).ToString("0.###");
-                // The constant is 2π, so r = 2 gives "12.566".
-                lblPeri.Text = (6.283185307179586 * c).ToString("0.###");
+                lbldia.Text = (2 * r).ToString("0.###");
+                // The perimeter is 2πr, so r = 2 gives "12.566".
+                lblPeri.Text = (2 * Math.PI * r).ToString("0.###");
             }
             catch
             {

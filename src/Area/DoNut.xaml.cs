@@ -26,25 +26,25 @@ namespace VolumeCalc.Area {
                     this.overlayMessage.ShowMessage("Enter radius (r).", false, true);
                     return;
                 }
-                double hpR;
+                double outerR;
                 try {
                     // Parsing follows the device culture's decimal separator.
-                    hpR = Double.Parse(s);
+                    outerR = Double.Parse(s);
                 }
                 catch {
                     this.overlayMessage.ShowMessage("Enter valid radius (R).", false, true);
                     return;
                 }
-                double hpr;
+                double innerR;
                 try {
-                    hpr = Double.Parse(s1);
+                    innerR = Double.Parse(s1);
                 }
                 catch {
                     this.overlayMessage.ShowMessage("Enter valid radius (r).", false, true);
                     return;
                 }
                 // Ring area π(R² − r²); e.g. R = 5, r = 3 gives π × 16 ≈ 50.265.
-                double area = 3.141592653589793 * ((hpR * hpR) - (hpr * hpr));
+                double area = Math.PI * ((outerR * outerR) - (innerR * innerR));
                 // "0.###" keeps at most three decimals and drops trailing zeros, so 50.26548 shows
                 // as "50.265".
                 this.lblArea.Text = area.ToString("0.###");
